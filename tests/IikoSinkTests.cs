@@ -43,9 +43,12 @@ namespace Plugin.Extension.Tests
 
             Assert.StartsWith("ERROR failed" + Environment.NewLine + "System.InvalidOperationException: no printer",
                 Log(null, logger => logger.Error(error, "failed")));
+            Assert.StartsWith("ERROR down" + Environment.NewLine + "System.InvalidOperationException: no printer",
+                Log(null, logger => logger.Fatal(error, "down")));
             Assert.Equal("ERROR failed" + Environment.NewLine, Log(null, logger => logger.Error("failed")));
             Assert.Equal("INFO done" + Environment.NewLine, Log(null, logger => logger.Information("done")));
-            Assert.Equal("WARN slow" + Environment.NewLine, Log(null, logger => logger.Debug("slow")));
+            Assert.Equal("INFO trace" + Environment.NewLine, Log(null, logger => logger.Debug("trace")));
+            Assert.Equal("WARN slow" + Environment.NewLine, Log(null, logger => logger.Warning("slow")));
         }
     }
 }

@@ -19,17 +19,17 @@ namespace Plugin.Extension.LogEventSinks
             // A null provider renders with the current culture.
             var message = logEvent.RenderMessage(_formatProvider);
 
-            // Errors carrying an exception pass it through so the terminal log keeps the stack
-            // trace; Error without one falls to the next branch.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Errors and fatal events carrying an exception pass it through so the terminal log keeps
+            // the stack trace; one without falls to the next branch.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
             }
-            else if (logEvent.Level == LogEventLevel.Information)
+            else if (logEvent.Level <= LogEventLevel.Information)
             {
                 PluginContext.Log.Info(message);
             }
